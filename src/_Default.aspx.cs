@@ -27,7 +27,6 @@ public partial class Talents_Default : System.Web.UI.Page
     {
         // Throws if the session value is not an integer.
         AP.user_id = Convert.ToInt32(Session["userid"].ToString());
-        dt = new DataTable();
         dt = AP.GetAudiobyUserid(AP);
 
         this.DataList1.DataSource = dt;
